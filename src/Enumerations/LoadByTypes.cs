@@ -1,0 +1,8 @@
+namespace MELRARIO.Access.Enumerations
+{
+    public enum LoadByTypes
+    {
+        Passport,
+        EnteredValueManually
+    }
+}
