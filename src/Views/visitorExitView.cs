@@ -12,7 +12,7 @@ using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 namespace MELRARIO.Access.Views
 {
-    public class visitorExitView : XtraForm
+    public class visitorExitView : XtraForm, IFrontEnd
     {
         AccessIsScanner accessIsScanner;
         static int RetryCount;
@@ -50,6 +50,7 @@ namespace MELRARIO.Access.Views
         private SimpleButton btnSearch;
         private PanelControl pnlStep1;
         private TextEdit txtRFID;
+        private TextEdit paxTextEdit;
         private SimpleButton btnNext;
         private SimpleButton btnCancel;
         private System.Windows.Forms.Timer timer1;
@@ -73,6 +74,15 @@ namespace MELRARIO.Access.Views
             // Replaces the design-time type with the live view model. This needs
             // InitializeComponent to have run first.
             this.mainViewModelBindingSource.DataSource = ViewModel;
+            // Mono's bindings follow neither PropertyChanged nor a new VisitorInfo. On each change the
+            // VisitorInfo fields swap between two sources of the same view model, which rereads
+            // VisitorInfo, and every binding is refreshed.
+            var visitorInfoSource = (BindingSource)this.mainViewModelBindingSource.GetRelatedCurrencyManager("VisitorInfo").List;
+            ViewModel.PropertyChanged += delegate
+            {
+                visitorInfoSource.DataSource = visitorInfoSource.DataSource == ViewModel ? (object)this.mainViewModelBindingSource : ViewModel;
+                this.mainViewModelBindingSource.ResetBindings(false);
+            };
             SkinElement element = SkinManager.GetSkinElement(SkinProductId.Editors, DevExpress.LookAndFeel.UserLookAndFeel.Default, EditorsSkins.SkinCheckBox);
             element.Size.MinSize = new Size(24, 24);
             element.Image.Stretch = SkinImageStretch.Stretch;
@@ -105,6 +115,35 @@ namespace MELRARIO.Access.Views
             // Reapplied on every tick, as well as through the binding, so a colour change reaches
             // the header within 2.5 s.
             this.lblHeader.ForeColor = vm.AccordianIdentifyColor;
+        }
+
+        /// <summary>
+        /// A scanned document is a passport load; its number goes into the pin box.
+        /// </summary>
+        public void SetPassportInfo(Entities.PassportInfo info)
+        {
+            ViewModel.SetLoadByType(Enumerations.LoadByTypes.Passport);
+            ViewModel.SetPassportInfo(info);
+        }
+
+        /// <summary>
+        /// Index 0 is the IR image, 1 the colour image and 3 the face. Index 2, UV, comes as null
+        /// and is not kept.
+        /// </summary>
+        public void SetImage(Bitmap image, int index)
+        {
+            switch (index)
+            {
+                case 0:
+                    ViewModel.ImageIR = image;
+                    break;
+                case 1:
+                    ViewModel.ImageColour = image;
+                    break;
+                case 3:
+                    ViewModel.ImageFactDetect = image;
+                    break;
+            }
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -235,6 +274,7 @@ namespace MELRARIO.Access.Views
             System.Windows.Forms.Label nameLabel;
             System.Windows.Forms.Label amenitiesLabel;
             System.Windows.Forms.Label purposeOfVisitLabel;
+            System.Windows.Forms.Label paxLabel;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(visitorExitView));
             this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.adornerUIManager1 = new DevExpress.Utils.VisualEffects.AdornerUIManager(this.components);
@@ -269,6 +309,7 @@ namespace MELRARIO.Access.Views
             this.lblHeader = new System.Windows.Forms.Label();
             this.pnlStep1 = new DevExpress.XtraEditors.PanelControl();
             this.txtRFID = new DevExpress.XtraEditors.TextEdit();
+            this.paxTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.btnCancel = new DevExpress.XtraEditors.SimpleButton();
             this.btnNext = new DevExpress.XtraEditors.SimpleButton();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
@@ -285,6 +326,7 @@ namespace MELRARIO.Access.Views
             nameLabel = new System.Windows.Forms.Label();
             amenitiesLabel = new System.Windows.Forms.Label();
             purposeOfVisitLabel = new System.Windows.Forms.Label();
+            paxLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.adornerUIManager1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
@@ -312,6 +354,7 @@ namespace MELRARIO.Access.Views
             ((System.ComponentModel.ISupportInitialize)(this.pnlStep1)).BeginInit();
             this.pnlStep1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtRFID.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paxTextEdit.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // supervisorCommentsLabel
@@ -443,6 +486,16 @@ namespace MELRARIO.Access.Views
             purposeOfVisitLabel.Size = new System.Drawing.Size(162, 25);
             purposeOfVisitLabel.TabIndex = 2;
             purposeOfVisitLabel.Text = "Purpose Of Visit";
+            // 
+            // paxLabel
+            // 
+            paxLabel.AutoSize = true;
+            paxLabel.Font = new System.Drawing.Font("Tahoma", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            paxLabel.Location = new System.Drawing.Point(7, 289);
+            paxLabel.Name = "paxLabel";
+            paxLabel.Size = new System.Drawing.Size(172, 25);
+            paxLabel.TabIndex = 24;
+            paxLabel.Text = "Number of People";
             // 
             // imageCollection1
             // 
@@ -629,6 +682,8 @@ namespace MELRARIO.Access.Views
             this.pnlStep2.Controls.Add(this.amenitiesTextEdit);
             this.pnlStep2.Controls.Add(this.addressTextEdit);
             this.pnlStep2.Controls.Add(this.commentsTextEdit);
+            this.pnlStep2.Controls.Add(paxLabel);
+            this.pnlStep2.Controls.Add(this.paxTextEdit);
             this.pnlStep2.DataBindings.Add(new System.Windows.Forms.Binding("Visible", this.mainViewModelBindingSource, "IsStep2", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pnlStep2.Location = new System.Drawing.Point(140, 192);
             this.pnlStep2.Name = "pnlStep2";
@@ -785,6 +840,16 @@ namespace MELRARIO.Access.Views
             this.commentsTextEdit.Size = new System.Drawing.Size(563, 64);
             this.commentsTextEdit.TabIndex = 19;
             // 
+            // paxTextEdit
+            // 
+            this.paxTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.mainViewModelBindingSource, "PAX", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.paxTextEdit.Location = new System.Drawing.Point(12, 317);
+            this.paxTextEdit.Name = "paxTextEdit";
+            this.paxTextEdit.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 20.25F);
+            this.paxTextEdit.Properties.Appearance.Options.UseFont = true;
+            this.paxTextEdit.Size = new System.Drawing.Size(290, 40);
+            this.paxTextEdit.TabIndex = 25;
+            // 
             // pnlStep3
             // 
             this.pnlStep3.Anchor = System.Windows.Forms.AnchorStyles.Top;
@@ -793,7 +858,7 @@ namespace MELRARIO.Access.Views
             this.pnlStep3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pnlStep3.Controls.Add(this.txtVisitorPin);
             this.pnlStep3.Controls.Add(this.btnSearch);
-            this.pnlStep3.DataBindings.Add(new System.Windows.Forms.Binding("Visible", this.mainViewModelBindingSource, "IsStep3", true));
+            this.pnlStep3.DataBindings.Add(new System.Windows.Forms.Binding("Visible", this.mainViewModelBindingSource, "IsStep1", true));
             this.pnlStep3.Location = new System.Drawing.Point(140, 192);
             this.pnlStep3.Name = "pnlStep3";
             this.pnlStep3.Size = new System.Drawing.Size(939, 673);
@@ -843,7 +908,7 @@ namespace MELRARIO.Access.Views
             this.pnlStep1.Appearance.Options.UseBackColor = true;
             this.pnlStep1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pnlStep1.Controls.Add(this.txtRFID);
-            this.pnlStep1.DataBindings.Add(new System.Windows.Forms.Binding("Visible", this.mainViewModelBindingSource, "IsStep1", true));
+            this.pnlStep1.DataBindings.Add(new System.Windows.Forms.Binding("Visible", this.mainViewModelBindingSource, "IsStep3", true));
             this.pnlStep1.Location = new System.Drawing.Point(140, 192);
             this.pnlStep1.Name = "pnlStep1";
             this.pnlStep1.Size = new System.Drawing.Size(939, 215);
@@ -891,6 +956,7 @@ namespace MELRARIO.Access.Views
             // timer1
             // 
             this.timer1.Interval = 2500;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 
             // visitorExitView
             // 
@@ -945,6 +1011,7 @@ namespace MELRARIO.Access.Views
             ((System.ComponentModel.ISupportInitialize)(this.pnlStep1)).EndInit();
             this.pnlStep1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtRFID.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paxTextEdit.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
