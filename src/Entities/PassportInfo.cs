@@ -1,4 +1,4 @@
-using AccessIsScanner;
+using static MELRARIO.Access.AccessIsScanner;
 using System;
 using MELRARIO.Access.AccessControlService;
 

@@ -1,4 +1,4 @@
-using AccessIsScanner;
+using static MELRARIO.Access.AccessIsScanner;
 using MELRARIO.Access.AccessControlService;
 using MELRARIO.Access.Entities;
 using MELRARIO.Access.Enumerations;
