@@ -27,6 +27,7 @@ namespace MELRARIO.Access.ViewModels
         private string barcodeBase64 = string.Empty;
         private string visitorId = string.Empty;
         private string headingText = "Scan / Enter Identification";
+        private readonly Bitmap emptyPhoto = Properties.Resources.EmptyPhoto;
         public Color AccordianIdentifyColor { get; set; } = Color.Black;
         public MainViewModel(string direction)
         {
@@ -256,9 +257,8 @@ namespace MELRARIO.Access.ViewModels
 
                     if (visitor.Schedule == null)
                     {
-                        // With exactly one current schedule, the first entry of the full schedule
-                        // list is used.
-                        visitor.Schedule = visitor.Schedules[0];
+                        // With exactly one current schedule, that schedule is used.
+                        visitor.Schedule = visitor.Schedules.First(o => o.StartDate <= DateTime.Now && o.EndDate >= DateTime.Now);
                     }
                     if (ImageFactDetect == null && visitor.FacialImage.IsNotNullOrEmpty())
                     {
@@ -266,7 +266,7 @@ namespace MELRARIO.Access.ViewModels
                     }
                     else
                     {
-                        ImageFactDetect = Properties.Resources.EmptyPhoto;
+                        ImageFactDetect = emptyPhoto;
                     }
 
                     ContactGuid = visitor.Schedule.ContactGuid;
@@ -327,9 +327,9 @@ namespace MELRARIO.Access.ViewModels
             {
                 using (var client = CreateAccessControlClient())
                 {
-                    // Only a captured photo is uploaded. The placeholder photo is meant to be sent
-                    // as an empty string.
-                    if (ImageFactDetect != null && ImageFactDetect.GetHashCode() != Properties.Resources.EmptyPhoto.GetHashCode())
+                    // Only a captured photo is uploaded. The placeholder photo is sent as an empty
+                    // string.
+                    if (ImageFactDetect != null && ImageFactDetect != emptyPhoto)
                     {
                         image = GetImageBase64(ImageFactDetect);
                     }
