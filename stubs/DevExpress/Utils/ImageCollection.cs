@@ -7,8 +7,6 @@ namespace DevExpress.Utils
 {
     public class ImageCollection : Component, ISupportInitialize
     {
-        private ImageCollectionStreamer imageStream;
-
         public ImageCollection() { }
 
         public ImageCollection(IContainer container)
@@ -20,18 +18,7 @@ namespace DevExpress.Utils
 
         public ImageItems Images { get; } = new ImageItems();
 
-        public ImageCollectionStreamer ImageStream
-        {
-            get { return imageStream; }
-            set
-            {
-                imageStream = value;
-                Images.Clear();
-                if (value != null)
-                    foreach (Image image in value.Images)
-                        Images.Add(new Bitmap(image, ImageSize));
-            }
-        }
+        public ImageCollectionStreamer ImageStream { get; set; }
 
         void ISupportInitialize.BeginInit() { }
 
@@ -40,16 +27,7 @@ namespace DevExpress.Utils
 
     public class ImageItems
     {
-        private readonly List<Image> images = new List<Image>();
         private readonly Dictionary<int, string> keyNames = new Dictionary<int, string>();
-
-        internal int Count { get { return images.Count; } }
-
-        internal Image this[int index] { get { return images[index]; } }
-
-        internal void Add(Image image) { images.Add(image); }
-
-        internal void Clear() { images.Clear(); }
 
         public void SetKeyName(int index, string name)
         {
@@ -59,11 +37,5 @@ namespace DevExpress.Utils
 
     public class ImageCollectionStreamer
     {
-        public ImageCollectionStreamer(params Image[] images)
-        {
-            Images = images;
-        }
-
-        internal Image[] Images { get; }
     }
 }

@@ -40,9 +40,7 @@ namespace DevExpress.XtraEditors
 
         internal void ApplyImageOptions()
         {
-            ImageCollection list = ImageOptions.ImageList;
-            int index = ImageOptions.ImageIndex;
-            Image = ImageOptions.Image ?? (list != null && index >= 0 && index < list.Images.Count ? list.Images[index] : null);
+            Image = ImageOptions.Image;
             ImageAlign = ContentAlignment.MiddleCenter;
             TextAlign = ContentAlignment.MiddleCenter;
             if (ImageOptions.ImageToTextAlignment == ImageAlignToText.TopCenter)
@@ -58,8 +56,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly SimpleButton owner;
         private Image image;
-        private int imageIndex = -1;
-        private ImageCollection imageList;
         private ImageLocation location;
         private ImageAlignToText imageToTextAlignment;
 
@@ -67,9 +63,9 @@ namespace DevExpress.XtraEditors
 
         public Image Image { get { return image; } set { image = value; owner.ApplyImageOptions(); } }
 
-        public int ImageIndex { get { return imageIndex; } set { imageIndex = value; owner.ApplyImageOptions(); } }
+        public int ImageIndex { get; set; } = -1;
 
-        public ImageCollection ImageList { get { return imageList; } set { imageList = value; owner.ApplyImageOptions(); } }
+        public ImageCollection ImageList { get; set; }
 
         public ImageLocation Location { get { return location; } set { location = value; owner.ApplyImageOptions(); } }
 
