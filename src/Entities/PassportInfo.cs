@@ -47,9 +47,9 @@ namespace MELRARIO.Access.Entities
         /// </summary>
         public PassportInfo(VisitorContract data)
         {
-            Name = data.VisitorName.Trim();
+            Name = data.VisitorName?.Trim() ?? string.Empty;
             Surname = string.Empty;
-            DocumentId = data.PersonIdentifier.Trim();
+            DocumentId = data.PersonIdentifier?.Trim() ?? string.Empty;
             Gender = data?.Gender?.Trim() ?? string.Empty;
             Nationality = data?.CountryCode?.Trim() ?? string.Empty;
             AdditionalInfo1 = string.Empty;

@@ -264,7 +264,7 @@ namespace MELRARIO.Access.ViewModels
                     {
                         ImageFactDetect = (Bitmap)LoadImageFromBase64(visitor.FacialImage);
                     }
-                    else
+                    else if (ImageFactDetect == null)
                     {
                         ImageFactDetect = emptyPhoto;
                     }
@@ -304,12 +304,11 @@ namespace MELRARIO.Access.ViewModels
         private Image LoadImageFromBase64(string facialImage)
         {
             byte[] binaryData = Convert.FromBase64String(facialImage);
-            using (var ms = new MemoryStream(binaryData, 0, binaryData.Length))
-            {
+            // The stream stays open, because the image reads from it for as long as it lives.
+            var ms = new MemoryStream(binaryData, 0, binaryData.Length);
 
-                ms.Write(binaryData, 0, binaryData.Length);
-                return Image.FromStream(ms, true);
-            }
+            ms.Write(binaryData, 0, binaryData.Length);
+            return Image.FromStream(ms, true);
         }
         internal void SetLoadByType(LoadByTypes type)
         {
@@ -412,6 +411,9 @@ namespace MELRARIO.Access.ViewModels
             SupervisorComments = string.Empty;
             CurrentStep = WizardSteps.Step1;
             PAX = null;
+            RFID = string.Empty;
+            PIN = string.Empty;
+            SelectedSchedule = null;
             NotifyChanged(string.Empty);
         }
 
@@ -475,10 +477,10 @@ namespace MELRARIO.Access.ViewModels
         {
             if (PassportInfo != null)
             {
-                XElement xel = new XElement("Visitor", new XAttribute("PersonIdentifier", PassportInfo.DocumentId),
+                XElement xel = new XElement("Visitor", new XAttribute("PersonIdentifier", PassportInfo.DocumentId ?? string.Empty),
                                                        new XAttribute("PersonIdentifierType", PassportInfo.Type),
                                                        new XAttribute("VisitorName", $"{PassportInfo.Name} {PassportInfo.Surname}".Trim()),
-                                                       new XAttribute("Gender", PassportInfo.Gender),
+                                                       new XAttribute("Gender", PassportInfo.Gender ?? string.Empty),
                                                        new XAttribute("CountryCode", PassportInfo.Issuer),
                                                        new XAttribute("PhotoUrl", $"{Settings.Default.BASE_URL}/Visitors/FacialImageRaw/{PassportInfo.DocumentId}")
                                                       );
@@ -498,10 +500,8 @@ namespace MELRARIO.Access.ViewModels
                 Image img = null;
                 if (VisitorInfo != null && VisitorInfo.FacialImage != null)
                 {
-                    using (var memStream = new MemoryStream(Convert.FromBase64String(VisitorInfo.FacialImage)))
-                    {
-                        img = Image.FromStream(memStream);
-                    }
+                    // The stream stays open, because the image reads from it for as long as it lives.
+                    img = Image.FromStream(new MemoryStream(Convert.FromBase64String(VisitorInfo.FacialImage)));
                 }
                 return img;
             }

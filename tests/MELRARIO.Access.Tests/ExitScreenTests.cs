@@ -93,6 +93,11 @@ namespace MELRARIO.Access.Tests
                 frontEnd.SetImage(face, 3);
                 Assert.Same(infrared, view.ViewModel.ImageIR);
                 Assert.Same(face, view.ViewModel.ImageFactDetect);
+
+                // The captured face is kept when the visitor is found.
+                PressOnPinBox(view, Keys.Return);
+                Assert.True(Find<PanelControl>(view, "pnlStep2").Visible);
+                Assert.Same(face, view.ViewModel.ImageFactDetect);
             }
         }
 

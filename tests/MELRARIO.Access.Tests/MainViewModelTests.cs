@@ -71,6 +71,46 @@ namespace MELRARIO.Access.Tests
         }
 
         [Fact]
+        public void ARestartLeavesNoTagForTheNextVisitor()
+        {
+            var vm = Search("A1234567");
+            vm.PAX = 1;
+            vm.MoveNext();
+            vm.RFID = "TAG-0042";
+            vm.Restart();
+
+            vm.VisitorId = "1001";
+            vm.LoadVisitor();
+            vm.PAX = 1;
+            vm.MoveNext();
+            vm.MoveNext();
+            Assert.Equal(string.Empty, Assert.Single(service.Server.SecurityChecks).TAGBarcode);
+        }
+
+        [Fact]
+        public void AVisitRecordWithoutANameOrIdentifierStillLoads()
+        {
+            var visitor = service.Visitor("B2345678");
+            visitor.VisitorName = null;
+            visitor.PersonIdentifier = null;
+
+            var vm = Search("1002");
+            Assert.True(vm.IsStep2);
+            Assert.Equal(string.Empty, vm.PassportInfo.Name);
+            Assert.Equal(string.Empty, vm.PassportInfo.DocumentId);
+        }
+
+        [Fact]
+        public void AMissingGenderFailsThePrintWithAMessage()
+        {
+            var vm = Search("1001");
+            vm.PassportInfo.Gender = null;
+            vm.ProcessAndPrint();
+            Assert.True(vm.DecodeFailed);
+            Assert.Equal("Failed to read passport information. Please retry", vm.HeadingText);
+        }
+
+        [Fact]
         public void APendingScheduleIsFetchedAgainInsteadOfMovingOn()
         {
             var vm = Search("1002");
