@@ -384,7 +384,10 @@ namespace MELRARIO.Access
                 case 1:
                     // The colour image is cloned so the bitmap handed to the form is a separate
                     // copy of the one built from the handle.
-                    image = (Bitmap)Image.FromHbitmap(Handle).Clone();
+                    using (Bitmap colour = Image.FromHbitmap(Handle))
+                    {
+                        image = (Bitmap)colour.Clone();
+                    }
                     break;
 
                 //UV

@@ -179,15 +179,17 @@ namespace MELRARIO.Access.ViewModels
         
         private void Print()
         {
-            VisitorLabel_Rpt rpt = new VisitorLabel_Rpt();
-            // Rebuilt here so the badge reflects the current PassportInfo, even if it was edited
-            // after the last build.
-            GenerateQRCode();
-            rpt.qrCodeData.Value = QRCodeData;
-            rpt.description.Value = $"{PassportInfo.Name} {PassportInfo.Surname}{Environment.NewLine}{PassportInfo.DocumentId}";
-            rpt.ShowPrintMarginsWarning = false;
-            rpt.CreateDocument();
-            rpt.Print();
+            using (VisitorLabel_Rpt rpt = new VisitorLabel_Rpt())
+            {
+                // Rebuilt here so the badge reflects the current PassportInfo, even if it was edited
+                // after the last build.
+                GenerateQRCode();
+                rpt.qrCodeData.Value = QRCodeData;
+                rpt.description.Value = $"{PassportInfo.Name} {PassportInfo.Surname}{Environment.NewLine}{PassportInfo.DocumentId}";
+                rpt.ShowPrintMarginsWarning = false;
+                rpt.CreateDocument();
+                rpt.Print();
+            }
         }
 
         public bool AfterHours { get; private set; }
@@ -213,7 +215,11 @@ namespace MELRARIO.Access.ViewModels
                     return;
                 }
             }
-            var visitor = CreateAccessControlClient().GetVisitor(VisitorId);
+            VisitorContract visitor;
+            using (var client = CreateAccessControlClient())
+            {
+                visitor = client.GetVisitor(VisitorId);
+            }
             GenerateQRCode();
             AddVisitor();
 
@@ -361,21 +367,26 @@ namespace MELRARIO.Access.ViewModels
         {
             string result = string.Empty;
             string outputFilePath = Path.GetTempFileName();
-            ImageHelper.Save(image, 400, 400, 75, outputFilePath);
-             
-            using (MemoryStream m = new MemoryStream(File.ReadAllBytes(outputFilePath)))
-            {
-                result = Convert.ToBase64String(m.ToArray());
-            }
-
             try
             {
-                if (File.Exists(outputFilePath))
+                ImageHelper.Save(image, 400, 400, 75, outputFilePath);
+
+                using (MemoryStream m = new MemoryStream(File.ReadAllBytes(outputFilePath)))
                 {
-                    File.Delete(outputFilePath);
+                    result = Convert.ToBase64String(m.ToArray());
                 }
             }
-            catch { }
+            finally
+            {
+                try
+                {
+                    if (File.Exists(outputFilePath))
+                    {
+                        File.Delete(outputFilePath);
+                    }
+                }
+                catch { }
+            }
 
             return result;
         }
@@ -423,24 +434,25 @@ namespace MELRARIO.Access.ViewModels
         /// </summary>
         internal void RegisterEntry()
         {
-            var client = CreateAccessControlClient();
-
-            client.CreateSecurityCheckModel(new SecurityCheckVisitorModel()
+            using (var client = CreateAccessControlClient())
             {
-                ContactGuid = ContactGuid?.ToString() ?? string.Empty,
-                ContactNumber = VisitorInfo.ContactNumber,
-                Direction = Direction,
-                PersonIdentifier = VisitorInfo.PersonIdentifier,
-                VisitorName = Name,
-                WorkItmGuid = Guid.NewGuid(),
-                VisitorPersonIdentifier = string.Empty,
-                CustomerID = VisitorInfo.Schedule.CustomerID,
-                TAGBarcode = RFID,
-                VisitorScheduleGuid = VisitorInfo.Schedule.VisitorScheduleGuid,
-                UserName = "0000000000",
-                WorkItemTemplateItemGuid = Guid.Empty,
-                NumberOfPeople = (int?)PAX
-            });
+                client.CreateSecurityCheckModel(new SecurityCheckVisitorModel()
+                {
+                    ContactGuid = ContactGuid?.ToString() ?? string.Empty,
+                    ContactNumber = VisitorInfo.ContactNumber,
+                    Direction = Direction,
+                    PersonIdentifier = VisitorInfo.PersonIdentifier,
+                    VisitorName = Name,
+                    WorkItmGuid = Guid.NewGuid(),
+                    VisitorPersonIdentifier = string.Empty,
+                    CustomerID = VisitorInfo.Schedule.CustomerID,
+                    TAGBarcode = RFID,
+                    VisitorScheduleGuid = VisitorInfo.Schedule.VisitorScheduleGuid,
+                    UserName = "0000000000",
+                    WorkItemTemplateItemGuid = Guid.Empty,
+                    NumberOfPeople = (int?)PAX
+                });
+            }
         }
 
         /// <summary>
@@ -590,8 +602,10 @@ namespace MELRARIO.Access.ViewModels
         {
             try
             {
-                var client = CreateAccessControlClient();
-                VisitorInfo.Schedule = client.GetVisitorSchedule(PIN);
+                using (var client = CreateAccessControlClient())
+                {
+                    VisitorInfo.Schedule = client.GetVisitorSchedule(PIN);
+                }
                 ContactGuid = VisitorInfo.Schedule.ContactGuid;
                 Address = VisitorInfo.Schedule.CustomerName;
 

@@ -153,10 +153,12 @@ namespace MELRARIO.Access.Views
 
         private void ViewModel_OnMultipleSchedules(List<VisitorScheduleContract> schedules, MainViewModel viewModel)
         {
-            MultipleScheduleView multipleScheduleView = new MultipleScheduleView(schedules);
-            multipleScheduleView.ShowDialog();
+            using (MultipleScheduleView multipleScheduleView = new MultipleScheduleView(schedules))
+            {
+                multipleScheduleView.ShowDialog();
 
-            viewModel.SelectedSchedule = multipleScheduleView.SelectedSchedule;
+                viewModel.SelectedSchedule = multipleScheduleView.SelectedSchedule;
+            }
         }
 
         private void txtVisitorPin_KeyDown(object sender, KeyEventArgs e)
